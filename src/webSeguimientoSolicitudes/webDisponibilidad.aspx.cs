@@ -238,7 +238,7 @@ namespace webSolicitudes
                                 foreach (var act in strActs)
                                 {
                                     DataRow dtrow = dtsAct.NewRow();
-                                    string[] desc2 = act.Split('-');
+                                    string[] desc2 = act.Split(new[] { '-' }, 2);
                                     dtrow["Descripcion"] = desc2[0];
                                     dtsAct.Rows.Add(dtrow);
 
