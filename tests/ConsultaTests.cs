@@ -78,4 +78,15 @@ public class ConsultaTests
         var html = await sitio.Consultar(solicitud, codigo);
         Assert.Contains(mensaje, Regex.Match(html, "<span id=\"lblMsj\">([^<]*)</span>").Groups[1].Value);
     }
+
+    [Fact]
+    public async Task ElDocumentoSeAbreEnWfPDF()
+    {
+        await sitio.Consultar("2026-101", "");
+        var html = await sitio.Abrir("wfPDF.aspx?ID=9002");
+        var src = Regex.Match(html, "<iframe id=\"pdfiframe\"[^>]* src=\"([^\"]*)\"").Groups[1].Value;
+        var url = new Uri(Sitio.Base, "wsSeldalio/documentos/criterio-2026-101.pdf").ToString();
+        Assert.Equal(url + "#embedded=true&toolbar=0&navpanes=0", src);
+        Assert.StartsWith("%PDF-", System.Text.Encoding.ASCII.GetString(await sitio.Descargar(url)));
+    }
 }

@@ -380,7 +380,7 @@ namespace webSolicitudes
 
                 Application["_strRuta"] = DESTINO;
                 Application["_strArchivo"] = _strDocumento + nExt;
-                Response.Redirect("wfPDF.aspx", false);
+                Response.Redirect("wfPDF.aspx?ID=" + _strDocumento, false);
 
             }
             catch (Exception ex)
