@@ -167,7 +167,7 @@ namespace webSolicitudes
                     txtSolicitudes = null;
                 }
 
-                dtsGenerica = Application["_dtGenericaDatos"] as DataTable;
+                dtsGenerica = (Application["_dtGenericaDatos"] as DataTable).Copy();
                 OcultarObjetos();
                 pEstado.Visible = false;
 
@@ -350,9 +350,10 @@ namespace webSolicitudes
 
                 return Rds;
             }
-            catch
+            catch (Exception ex)
             {
-                return null;
+                System.Diagnostics.Trace.TraceError(ex.ToString());
+                return new DataSet();
             }
         }
 
@@ -385,7 +386,10 @@ namespace webSolicitudes
             }
             catch (Exception ex)
             {
-                lblMsj.Text = ex.ToString();
+                System.Diagnostics.Trace.TraceError(ex.ToString());
+                lblMsj.Text = "| No se puede descargar el documento, verifique...";
+                imgMsj.ImageUrl = "~/images/warning_png.png";
+                pEstado.Visible = true;
             }
         }
 

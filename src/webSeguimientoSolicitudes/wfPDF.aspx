@@ -6,6 +6,7 @@
 </head>
 <body style="margin:0">
     <form id="form1" runat="server">
+        <asp:Label ID="lblMsj" runat="server" />
         <iframe id="pdfiframe" runat="server" style="width:100%;height:100vh;border:0"></iframe>
     </form>
 </body>
