@@ -320,10 +320,6 @@ namespace webSolicitudes
             string _strIDCarpeta = string.Empty;
             DataSet ds = new DataSet();
             DataSet Rds = new DataSet();
-            DataTable dt = new DataTable();
-            dt.Columns.Add("ID Carpeta");
-
-            DataRow dr = dt.NewRow();
 
             try
             {
@@ -361,23 +357,20 @@ namespace webSolicitudes
         {
             string _strIDCarpeta = Session["_strIDCarpeta"] as string;
             string _strGaveta = Session["_strGaveta"] as string;
-            int row = Convert.ToInt32(dgvDocumentos.SelectedIndex);
+            int row = dgvDocumentos.SelectedIndex;
 
             string _strDocumento = string.Empty;
-            string _str64File = string.Empty;
+            string _strURLDocumento = string.Empty;
 
             try
             {
                 _strDocumento = this.dgvDocumentos.DataKeys[row].Value.ToString();
-                _str64File = ws2020.Descargar_Documento(_strUsuario, _strPasswd, _strArchivador, _strGaveta, _strIDCarpeta, _strDocumento, false);
-                string nExt = _str64File.Substring(_str64File.Length - 4, 4);
+                _strURLDocumento = ws2020.Descargar_Documento(_strUsuario, _strPasswd, _strArchivador, _strGaveta, _strIDCarpeta, _strDocumento, false);
+                string nExt = _strURLDocumento.Substring(_strURLDocumento.Length - 4, 4);
 
-                string consumir = _str64File;
-                String strRutaE = null;
                 WebClient webData = new WebClient();
-                strRutaE = consumir;
                 string DESTINO = @"C:\Archivos\" + _strDocumento + nExt;
-                webData.DownloadFile(strRutaE, DESTINO);
+                webData.DownloadFile(_strURLDocumento, DESTINO);
 
                 Application["_strRuta"] = DESTINO;
                 Application["_strArchivo"] = _strDocumento + nExt;

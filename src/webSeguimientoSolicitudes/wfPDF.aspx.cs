@@ -36,7 +36,6 @@ namespace webSeguimientoSolicitudes
                 }
             }
             catch (Exception ex) {
-            String nada1 = ex.Message;
             System.Diagnostics.Trace.TraceError(ex.ToString());
             lblMsj.Text = "No se puede mostrar el documento, verifique...";
             }
